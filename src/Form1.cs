@@ -34,6 +34,8 @@ namespace DigitalSignatureSandbox
             GenerateButton.Enabled = false;
             this.Cursor = Cursors.WaitCursor;
 
+            // The previous key pair is released before it is replaced.
+            this.rsaProvider?.Dispose();
             this.rsaProvider = new RSACryptoServiceProvider(int.Parse(KeyStrengthComboBox.Text));
             // The XML holds the private parts as well, and is parsed only to indent it for
             // display.
@@ -125,6 +127,7 @@ namespace DigitalSignatureSandbox
             HashAlgorithm hash = new SHA1CryptoServiceProvider();
             // The hash is shown even before any key exists, because the key check comes after it.
             Hash.Text = Convert.ToBase64String(hash.ComputeHash(System.Text.Encoding.UTF8.GetBytes(MessageTextBox.Text)));
+            hash.Dispose();
 
             // Until a key is generated, only the hash updates.
             if (rsaProvider != null)
