@@ -144,13 +144,13 @@ namespace DigitalSignatureSandbox
                 else
                 {
                     // Encrypt using the public key (n, e)
-                    string str = System.Text.Encoding.GetEncoding("ISO-8859-1").GetString(rsaProvider.Encrypt(System.Text.Encoding.UTF8.GetBytes(MessageTextBox.Text), false));
+                    string cipherText = System.Text.Encoding.GetEncoding("ISO-8859-1").GetString(rsaProvider.Encrypt(System.Text.Encoding.UTF8.GetBytes(MessageTextBox.Text), false));
                     // Line breaks are removed from the displayed copy only, and decryption uses
                     // the unchanged string.
-                    Cipher.Text = str.Replace("\n", "").Replace("\r", "");
+                    Cipher.Text = cipherText.Replace("\n", "").Replace("\r", "");
 
                     // Decrypt using the secret private key (n, d)
-                    Message.Text = System.Text.Encoding.UTF8.GetString(rsaProvider.Decrypt(System.Text.Encoding.GetEncoding("ISO-8859-1").GetBytes(str), false));
+                    Message.Text = System.Text.Encoding.UTF8.GetString(rsaProvider.Decrypt(System.Text.Encoding.GetEncoding("ISO-8859-1").GetBytes(cipherText), false));
                 }
 
                 // Perform a signature using the RSA SP (.NET handles the hashing part of the signature for us)
